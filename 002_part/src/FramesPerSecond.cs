@@ -1,0 +1,51 @@
+using System;
+using Boo.Lang.Runtime;
+using UnityEngine;
+
+[Serializable]
+public class FramesPerSecond : MonoBehaviour
+{
+	private int updateInterval;
+
+	private int frames;
+
+	private float timeleft;
+
+	private GUIText curText;
+
+	public FramesPerSecond()
+	{
+		updateInterval = 1;
+	}
+
+	public virtual void Start()
+	{
+		curText = (GUIText)GetComponent(typeof(GUIText));
+		bool flag = curText;
+		if (!flag)
+		{
+			print("FramesPerSecond needs a GUIText component!");
+			enabled = false;
+		}
+		else
+		{
+			timeleft = updateInterval;
+		}
+	}
+
+	public virtual void Update()
+	{
+		timeleft -= Time.deltaTime;
+		frames++;
+		bool flag = !(timeleft > 0f);
+		if (flag)
+		{
+			// Raw frame count, equal to FPS only while updateInterval is 1; "f2" prints 60 as
+			// "60.00".
+			curText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition("FPS:", frames.ToString("f2")), " fps");
+			// Resetting drops the overshoot, so windows run slightly long.
+			timeleft = updateInterval;
+			frames = 0;
+		}
+	}
+}
