@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -42,7 +41,7 @@ public class FramesPerSecond : MonoBehaviour
 		{
 			// Raw frame count, equal to FPS only while updateInterval is 1; "f2" prints 60 as
 			// "60.00".
-			curText.text = RuntimeServices.op_Addition(RuntimeServices.op_Addition("FPS:", frames.ToString("f2")), " fps");
+			curText.text = "FPS:" + frames.ToString("f2") + " fps";
 			// Resetting drops the overshoot, so windows run slightly long.
 			timeleft = updateInterval;
 			frames = 0;
