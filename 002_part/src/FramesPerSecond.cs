@@ -20,8 +20,7 @@ public class FramesPerSecond : MonoBehaviour
 	public virtual void Start()
 	{
 		curText = (GUIText)GetComponent(typeof(GUIText));
-		bool flag = curText;
-		if (!flag)
+		if (!curText)
 		{
 			print("FramesPerSecond needs a GUIText component!");
 			enabled = false;
@@ -36,8 +35,7 @@ public class FramesPerSecond : MonoBehaviour
 	{
 		timeleft -= Time.deltaTime;
 		frames++;
-		bool flag = !(timeleft > 0f);
-		if (flag)
+		if (!(timeleft > 0f))
 		{
 			// Raw frame count, equal to FPS only while updateInterval is 1; "f2" prints 60 as
 			// "60.00".
